@@ -1,0 +1,5 @@
+using System.Collections.ObjectModel;
+
+internal sealed class KeyedOperationCollection : KeyedCollection<object, KeyedItem> {
+    protected override object GetKeyForItem(KeyedItem item) => item.GetKey();
+}

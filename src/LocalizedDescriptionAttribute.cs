@@ -1,0 +1,6 @@
+using System;
+
+[AttributeUsage(AttributeTargets.All)]
+public sealed class LocalizedDescriptionAttribute : System.ComponentModel.DescriptionAttribute {
+    public override string Description => Traeger.Globalization.LocalizationManager.Localize(base.Description, (string)null);
+}
