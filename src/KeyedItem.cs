@@ -1,0 +1,3 @@
+internal class KeyedItem(object key) {
+    public object GetKey() => key;
+}
