@@ -1,3 +1,3 @@
 internal class LocalizedItem(string key, string displayName) : KeyedItem(key) {
-    public string DisplayName => Traeger.Globalization.LocalizationManager.Localize(displayName, (string)null);
+    public string DisplayName => Traeger.Globalization.LocalizationManager.Localize(displayName, null);
 }
