@@ -4,7 +4,7 @@ internal sealed class OperationCollection : System.Collections.ObjectModel.Colle
     public Operation AddNew(
         string key,
         string displayName,
-        System.Collections.Generic.IEnumerable<LocalizedItem> items) {
+        IEnumerable<LocalizedItem> items) {
         var newValue = new Operation(key, displayName, items);
         Add(newValue);
         return newValue;
